@@ -30,6 +30,14 @@ namespace CyreZo.Tests
         }
 
         [Fact]
+        public void DialUpErrorCodeGivesItsMessage()
+        {
+            Assert.Equal("Access was denied because the user name or password is not valid on this domain.",
+                LanguageHandler.Instance.getString(DUNError.getString(691)));
+            Assert.Null(LanguageHandler.Instance.getString(DUNError.getString(1)));
+        }
+
+        [Fact]
         public void SelectedCultureIsAppliedToTheCallingThread()
         {
             LanguageHandler handler = LanguageHandler.Instance;
