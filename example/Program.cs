@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Globalization;
 
 namespace CyreZo
 {
@@ -12,7 +12,7 @@ namespace CyreZo
                 args = new string[] { Common.About, CfgAstt.WelcomeScr, "691" };
             foreach (string arg in args)
             {
-                string key = arg.All(char.IsDigit) ? DUNError.getString(int.Parse(arg)) : arg;
+                string key = int.TryParse(arg, NumberStyles.None, CultureInfo.InvariantCulture, out int code) ? DUNError.getString(code) : arg;
                 Console.WriteLine(LanguageHandler.Instance.getString(key));
             }
         }
